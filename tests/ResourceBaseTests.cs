@@ -1,0 +1,96 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace Bralavia.I18N.Base.Tests
+{
+  public class ResourceBaseTests
+  {
+    private const String KEY = "STR_FRM_CASHIERBUSINESSLOGIC_INFO_ERROR_AUTHORIZATION";
+
+    public ResourceBaseTests()
+    {
+      ResourceBase.Init("en", (group, subject) => null);
+    }
+
+    [Fact]
+    public void InitKeepsLanguageAndFallsBackToEnglish()
+    {
+      ResourceBase.Init(7, "es-AR", true, null);
+      Assert.Equal(7, ResourceBase.LanguageId);
+      Assert.Equal("es-AR", ResourceBase.LanguageDB);
+      Assert.Equal("es-AR", ResourceBase.GetCompareInfo().Name);
+
+      // A negative id leaves the id as it was.
+      ResourceBase.Init(-1, "no-such-culture", true, null);
+      Assert.Equal(7, ResourceBase.LanguageId);
+      Assert.Equal("no-such-culture", ResourceBase.LanguageDB);
+      Assert.Equal("en", ResourceBase.GetCompareInfo().Name);
+      Assert.Equal("Not authorized", ResourceBase.String(KEY));
+    }
+
+    [Fact]
+    public void StringSaysWhetherTheKeyWasFound()
+    {
+      Boolean _found;
+
+      Assert.Equal("Not authorized", ResourceBase.String(KEY, out _found));
+      Assert.True(_found);
+      Assert.Equal("String 'NO_SUCH_KEY' not found.", ResourceBase.String("NO_SUCH_KEY", out _found));
+      Assert.False(_found);
+
+      Assert.Equal("Not authorized", ResourceBase.StringNoVoucherMode(KEY, out _found));
+      Assert.True(_found);
+      Assert.Equal("String 'NO_SUCH_KEY' not found.", ResourceBase.StringNoVoucherMode("NO_SUCH_KEY", out _found));
+      Assert.False(_found);
+    }
+
+    [Fact]
+    public void KeysAreCleanedBeforeTheLookup()
+    {
+      Boolean _found;
+
+      Assert.Equal("Not authorized", ResourceBase.String(" STR_FRM.CASHIERBUSINESSLOGIC-INFO_ERROR_AUTHORIZATION ", out _found));
+      Assert.True(_found);
+      Assert.NotNull(ResourceBase.Image("flag-USD"));
+      // Only the ends are trimmed.
+      ResourceBase.String("STR_FRM_CASHIERBUSINESSLOGIC INFO_ERROR_AUTHORIZATION", out _found);
+      Assert.False(_found);
+    }
+
+    [Fact]
+    public void StringEnReadsTheEnglishText()
+    {
+      ResourceBase.Init("es-AR", null);
+      Assert.Equal("Not authorized", ResourceBase.String_En(KEY));
+      Assert.Null(ResourceBase.String_En("NO_SUCH_KEY"));
+    }
+
+    [Fact]
+    public void ImageAndMemoryStreamReadObjects()
+    {
+      Assert.Equal(16, ResourceBase.Image("money").Width);
+      Assert.Null(ResourceBase.Image("NO_SUCH_IMAGE"));
+      Assert.Equal(Resource.PaymentOrder, ResourceBase.MemoryStream("PaymentOrder").ToArray());
+      Assert.Null(ResourceBase.MemoryStream("NO_SUCH_DOCUMENT"));
+    }
+
+    [Fact]
+    public void GetResourcesGivesEveryEntryWithItsText()
+    {
+      var _resources = ResourceBase.GetResources(new CultureInfo("en"));
+      var _properties = typeof(Resource).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                                        .Where(_property => _property.Name != "ResourceManager" && _property.Name != "Culture")
+                                        .Where(_property => _property.GetValue(null) != null)
+                                        .ToList();
+
+      Assert.Equal(_properties.Count, _resources.Count);
+      foreach (PropertyInfo _property in _properties)
+      {
+        Assert.Equal(_property.GetValue(null).ToString(), _resources[_property.Name]);
+      }
+    }
+  }
+}
