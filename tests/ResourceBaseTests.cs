@@ -48,6 +48,35 @@ namespace Bralavia.I18N.Base.Tests
     }
 
     [Fact]
+    public void VoucherModeReadsTheModeKey()
+    {
+      String _mode = null;
+
+      ResourceBase.Init("en", (group, subject) => group == "Cashier.Voucher" && subject == "Mode" ? _mode : null);
+      ResourceBase.WGDBInitialized = true;
+      try
+      {
+        _mode = "1";
+        Assert.Equal(Resource.M01_STR_VOUCHER_FOLIO_ID, ResourceBase.String("STR_VOUCHER_FOLIO_ID"));
+        Assert.NotEqual("FOLIO", Resource.M01_STR_VOUCHER_FOLIO_ID);
+        _mode = "3";
+        Assert.Equal("FOLIO", ResourceBase.String("STR_VOUCHER_FOLIO_ID"));
+        _mode = "one";
+        Assert.Equal("FOLIO", ResourceBase.String("STR_VOUCHER_FOLIO_ID"));
+      }
+      finally
+      {
+        ResourceBase.WGDBInitialized = false;
+      }
+    }
+
+    [Fact]
+    public void ParametersFillTheirPlaces()
+    {
+      Assert.Equal("Currency EUR is not configured for terminal 12", ResourceBase.String("STR_SOFT_COUNT_TERMINAL_CURRENCY_ERROR", "EUR", 12));
+    }
+
+    [Fact]
     public void KeysAreCleanedBeforeTheLookup()
     {
       Boolean _found;
