@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using Xunit;
 
 // ResourceBase is static: tests that Init it must not run side by side.
@@ -9,6 +12,13 @@ namespace Bralavia.I18N.Base.Tests
 {
   public class ResourceTests
   {
+    // The properties that read one key each.
+    internal static IEnumerable<PropertyInfo> KeyProperties()
+    {
+      return typeof(Resource).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                             .Where(_property => _property.Name != "ResourceManager" && _property.Name != "Culture");
+    }
+
     [Fact]
     public void TypedPropertiesReadTheirResources()
     {
@@ -17,6 +27,15 @@ namespace Bralavia.I18N.Base.Tests
       Assert.Equal(" Credit Card", Resource.STR_UC_BANK_CREDIT_CARD_PAYMENT);
       Assert.IsType<Bitmap>(Resource.flag_USD);
       Assert.NotNull(Resource.AccountData);
+    }
+
+    [Fact]
+    public void EveryKeyThatAPropertyReadsIsThere()
+    {
+      var _missing = KeyProperties().Where(_property => _property.GetValue(null) == null)
+                                    .Select(_property => _property.Name);
+
+      Assert.Empty(_missing);
     }
   }
 }
