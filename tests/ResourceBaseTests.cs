@@ -110,7 +110,7 @@ namespace Bralavia.I18N.Base.Tests
     public void GetResourcesGivesEveryEntryWithItsText()
     {
       var _resources = ResourceBase.GetResources(new CultureInfo("en"));
-      var _properties = ResourceTests.KeyProperties().Where(_property => _property.GetValue(null) != null).ToList();
+      var _properties = ResourceTests.KeyProperties().ToList();
 
       Assert.Equal(_properties.Count, _resources.Count);
       foreach (PropertyInfo _property in _properties)
