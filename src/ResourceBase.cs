@@ -229,18 +229,17 @@ namespace Bralavia.I18N.Base
         _str = StringNoVoucherMode(Name, out Found);
       }
 
-      _chr = 0;
-      foreach (Object _obj in list)
+      // From the last parameter down, so that @p1 is not taken for the start of @p10.
+      for (_chr = list.Length - 1; _chr >= 0; _chr--)
       {
         _param = "@p" + _chr.ToString();
         _value = "";
         try
         {
-          _value = _obj.ToString();
+          _value = list[_chr].ToString();
         }
         catch { }
         _str = _str.Replace(_param, _value);
-        _chr++;
       }
 
       return _str;

@@ -13,14 +13,15 @@ namespace Bralavia.I18N.Base.Tests
   {
     private const String KEY = "STR_FRM_CASHIERBUSINESSLOGIC_INFO_ERROR_AUTHORIZATION";
     private const String OTHER_KEY = "STR_UC_BANK_CREDIT_CARD_PAYMENT";
+    private const String ELEVEN_PARAMETERS_KEY = "STR_ELEVEN_PARAMETERS";
 
     public class Domain : MarshalByRefObject
     {
-      public String Init(String cultureName, Boolean neutralLanguage, String key)
+      public String Init(String cultureName, Boolean neutralLanguage, String key, params Object[] list)
       {
         ResourceBase.Init(-1, cultureName, neutralLanguage, null);
 
-        return ResourceBase.String(key);
+        return ResourceBase.String(key, list);
       }
     }
 
@@ -32,6 +33,8 @@ namespace Bralavia.I18N.Base.Tests
         Assert.Equal("Non autorisé", _domain.Init("nl-NL", false, KEY));
         Assert.True(File.Exists(Path.Combine("nl", "Bralavia.I18Nr.Base.resources.dll")));
         Assert.Equal(" Credit Card", _domain.Init("nl", false, OTHER_KEY));
+        // @p1 is not taken for the start of @p10.
+        Assert.Equal("a b c d e f g h i j k", _domain.Init("nl", false, ELEVEN_PARAMETERS_KEY, "a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k"));
       });
     }
 
@@ -84,7 +87,7 @@ namespace Bralavia.I18N.Base.Tests
       }
     }
 
-    // A satellite assembly of the library for the culture, holding one text, saved beside the
+    // A satellite assembly of the library for the culture, holding two texts, saved beside the
     // program under the name that Init installs.
     private static void BuildPack(String culture, String fileName)
     {
@@ -100,6 +103,7 @@ namespace Bralavia.I18N.Base.Tests
       IResourceWriter _writer = _module.DefineResource("Bralavia.I18N.Base.Resource." + culture + ".resources", "", ResourceAttributes.Public);
 
       _writer.AddResource(KEY, "Non autorisé");
+      _writer.AddResource(ELEVEN_PARAMETERS_KEY, "@p0 @p1 @p2 @p3 @p4 @p5 @p6 @p7 @p8 @p9 @p10");
       _assembly.Save("Bralavia.I18Nr.Base.resources.dll");
       File.Copy(Path.Combine(_dir, "Bralavia.I18Nr.Base.resources.dll"), fileName, true);
       Directory.Delete(_dir, true);
