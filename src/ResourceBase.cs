@@ -69,7 +69,7 @@ namespace Bralavia.I18N.Base
 
       if (!m_folders_created)
       {
-        foreach (String filename in Directory.GetFiles(Directory.GetCurrentDirectory(), "*" + "_Bralavia.I18Nr.Base.resources.dll"))
+        foreach (String filename in Directory.GetFiles(Directory.GetCurrentDirectory(), "*_Bralavia.I18Nr.Base.resources.dll"))
         {
           // Everything before the "_Bralavia.I18Nr.Base.resources.dll" suffix becomes the folder
           // name, so a file with that suffix beside the program is installed as that folder's
@@ -84,7 +84,7 @@ namespace Bralavia.I18N.Base
           {
             if (idx_try > 0)
             {
-              System.Threading.Thread.Sleep(500); // Sleep 500 ms
+              Thread.Sleep(500); // Sleep 500 ms
             }
             try
             {
@@ -316,7 +316,6 @@ namespace Bralavia.I18N.Base
       Byte[] _bytes;
 
       _stream = null;
-      _bytes = null;
 
       _bytes = (Byte[])m_resource_manager.GetObject(Name, m_culture_info);
       if (_bytes == null)
