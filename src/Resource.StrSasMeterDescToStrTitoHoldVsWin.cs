@@ -396,11 +396,6 @@ namespace Bralavia.I18N.Base
 
     public static string STR_TITO_FILE_COLLECTION_TOTAL_TICKETS { get { return ResourceManager.GetString("STR_TITO_FILE_COLLECTION_TOTAL_TICKETS", resourceCulture); } }
 
-    /// <summary>
-    /// This is the last accessor in this part of the class. Further accessors follow the same
-    /// pattern: a static read-only property whose getter reads the key of the same name for
-    /// resourceCulture.
-    /// </summary>
     public static string STR_TITO_HOLD_VS_WIN_REPORT_TITLE { get { return ResourceManager.GetString("STR_TITO_HOLD_VS_WIN_REPORT_TITLE", resourceCulture); } }
   }
 }

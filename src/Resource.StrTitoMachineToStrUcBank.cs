@@ -1366,8 +1366,6 @@ namespace Bralavia.I18N.Base {
         /// </summary>
         public static string STR_UC_BANK_REDEEMABLE_CASH_IN {
             get {
-                // This is the last accessor in this part of the partial class. Other parts declare
-                // ResourceManager and resourceCulture, which every getter here depends on.
                 return ResourceManager.GetString("STR_UC_BANK_REDEEMABLE_CASH_IN", resourceCulture);
             }
         }
